@@ -16,7 +16,7 @@ namespace LoadProfileGenerator {
             Title = header;
         }
 
-        private void Button1Click(object sender, RoutedEventArgs e) => Close();
+        private void CloseButtonClick(object sender, RoutedEventArgs e) => Close();
 
         /// <summary>
         /// This copies the whole message, even parts scrolled out of view.
