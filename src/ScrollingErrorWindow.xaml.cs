@@ -8,10 +8,10 @@ namespace LoadProfileGenerator {
         /// <param name="message">The message.</param>
         /// <param name="header">The header.</param>
         public ScrollingErrorWindow(string message, string header = "Error") {
-            // InitializeComponent must run first, since TextBlock1 does not exist until the XAML
+            // InitializeComponent must run first, since MessageTextBlock does not exist until the XAML
             // is loaded.
             InitializeComponent();
-            TextBlock1.Text = message;
+            MessageTextBlock.Text = message;
             // This replaces the XAML title, so the caller's header always wins.
             Title = header;
         }
@@ -21,6 +21,6 @@ namespace LoadProfileGenerator {
         /// <summary>
         /// This copies the whole message, even parts scrolled out of view.
         /// </summary>
-        private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(TextBlock1.Text);
+        private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(MessageTextBlock.Text);
     }
 }
